@@ -1,0 +1,50 @@
+namespace pac_i8024W_Dotnet.Properties {
+    /// <summary>
+    ///   用於查詢當地語系化字串的強類型資源類別。
+    /// </summary>
+    // 此類別是自動產生的，是利用 StronglyTypedResourceBuilder
+    // 類別透過 ResGen 或 Visual Studio 這類工具
+    // 利用如 /str 的選項重新建置。
+    // 若要加入或移除成員，請編輯您的 .ResX 檔，然後重新執行 ResGen
+    // (利用 /str 選項)，或重建您的 VS 專案。
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager _resMgr;
+        
+        private static global::System.Globalization.CultureInfo _resCulture;
+        
+        internal Resources() {
+        }
+        
+        /// <summary>
+        ///   傳回這個類別使用的快取 ResourceManager 執行個體。
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(_resMgr, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("pac_i8024W_Dotnet.Properties.Resources", typeof(Resources).Assembly);
+                    _resMgr = temp;
+                }
+                return _resMgr;
+            }
+        }
+        
+        /// <summary>
+        ///   覆寫目前執行緒的 CurrentUICulture 屬性。對所有
+        ///   使用這個強類型資源類別的資源查閱都會使用此屬性。
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Globalization.CultureInfo Culture {
+            get {
+                return _resCulture;
+            }
+            set {
+                _resCulture = value;
+            }
+        }
+    }
+}

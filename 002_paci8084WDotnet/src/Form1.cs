@@ -122,6 +122,9 @@ namespace pac_i8084W_Dotnet
             // Library version is shown as four hex digits, for example 0x0102 becomes "0102".
             txtLibVer.Text = string.Format("{0:X4}", pac8084WNet.pac8084W.LibVersion());
             txtLibDate.Text = pac8084WNet.pac8084W.LibDate();
+            short firmware = 0;
+            pac8084WNet.pac8084W.FirmwareVersion(slotIndex, ref firmware);
+            txtFirmware.Text = string.Format("{0:X4}", firmware);
         }
 
         private void btnSetMode_Click(object sender, EventArgs e)

@@ -197,6 +197,7 @@ namespace pac_i8088W_Dotnet
             lbPwmName[5] = this.pwm5;
             lbPwmName[6] = this.pwm6;
             lbPwmName[7] = this.pwm7;            
+            Label[] lbDIName = { this.lbDI0, this.lbDI1, this.lbDI2, this.lbDI3, this.lbDI4, this.lbDI5, this.lbDI6, this.lbDI7 };
 
             ushort txtDI = 0;
             short[] ARdi = new short[8];            
@@ -216,6 +217,10 @@ namespace pac_i8088W_Dotnet
                          lbPwmName[i].Text = "ON";
                     else
                          lbPwmName[i].Text = "OFF";
+                    if (ARdi[i] == 1)
+                         lbDIName[i].Text = "ON";
+                    else
+                         lbDIName[i].Text = "OFF";
                 }
             }
         }

@@ -35,8 +35,22 @@ static class FormDriver
             if (Application.OpenForms.Count > 0)
                 Application.Exit();
         };
+        // An exception that the message loop catches, such as one from the window's Load, fails
+        // the run too.
+        ThreadExceptionEventHandler thrown = (sender, e) => failure = failure ?? ExceptionDispatchInfo.Capture(e.Exception);
         Application.Idle += idle;
-        formType.Assembly.EntryPoint.Invoke(null, new object[] { args });
+        Application.ThreadException += thrown;
+        try
+        {
+            formType.Assembly.EntryPoint.Invoke(null, new object[] { args });
+        }
+        finally
+        {
+            // A Main that throws before its window runs leaves the steps unrun, not waiting for
+            // the next program.
+            Application.Idle -= idle;
+            Application.ThreadException -= thrown;
+        }
         if (failure != null)
             failure.Throw();
     }

@@ -28,6 +28,19 @@ public class AnalogInputTests
         });
     }
 
+    [Theory]
+    [InlineData(null)]
+    [InlineData("x")]
+    [InlineData("9")]
+    public void StartWithoutASlot_UsesSlot0(string slot)
+    {
+        Run(Program, slot == null ? new string[0] : new[] { slot }, form =>
+        {
+            Assert.Equal("0", Text(form, "txtSlot"));
+            Assert.Equal("Find a 8017HW at slot 0", Text(form, "lbID"));
+        });
+    }
+
     [Fact]
     public void Read_ShowsChannelInChosenRange()
     {

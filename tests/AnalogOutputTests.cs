@@ -42,6 +42,19 @@ public class AnalogOutputTests
     }
 
     [Theory]
+    [InlineData(null)]
+    [InlineData("x")]
+    [InlineData("9")]
+    public void StartWithoutASlot_UsesSlot0(string slot)
+    {
+        Run(Program, slot == null ? new string[0] : new[] { slot }, form =>
+        {
+            Assert.Equal("0", Text(form, "txtSlot"));
+            Assert.Equal("Find a 8024W at slot 0", Text(form, "lbID"));
+        });
+    }
+
+    [Theory]
     [InlineData(0, "5.5", "VoltageOut 5.500", 5.5f)]
     [InlineData(1, "12.25", "CurrentOut 12.250", 12.25f)]
     [InlineData(2, "-1234", "VoltageOut_Hex -1234", -1234f)]

@@ -7,7 +7,7 @@ namespace pac_i8024W_Dotnet
     {
         /// <summary>
         /// Slot index taken from the first command-line argument; Form1_Load later selects it in
-        /// the slot list.
+        /// the slot list. It is 0 when no argument is given or it is not a slot 0 to 7.
         /// </summary>
         public static int exeslot;
         /// <summary>
@@ -15,8 +15,8 @@ namespace pac_i8024W_Dotnet
         /// </summary>
         static void Main(string[] args)
         {
-            // Throws when no argument is given or it is not an integer, so the form never opens.
-            exeslot = Convert.ToInt32(args[0]);
+            if (args.Length == 0 || !int.TryParse(args[0], out exeslot) || exeslot < 0 || exeslot > 7)
+                exeslot = 0;
             Application.Run(new Form1());
         }
 

@@ -14,8 +14,9 @@ namespace pac_i8017HW_Utility
         [STAThread]
         static void Main(string[] args)
         {
-            // Requires a numeric first argument; otherwise throws before the window opens.
-            exeslot = Convert.ToInt32(args[0]);
+            // The slot is 0 when no argument is given or it is not a slot 0 to 7.
+            if (args.Length == 0 || !int.TryParse(args[0], out exeslot) || exeslot < 0 || exeslot > 7)
+                exeslot = 0;
            
             Application.Run(new Form1());
 

@@ -54,7 +54,7 @@ public class AnalogInputTests
     }
 
     [Fact]
-    public void Read_WithNoRangeChosen_ReadsNothing()
+    public void Read_WithNoRangeOrChannelChosen_ReadsNothing()
     {
         Environment.SetEnvironmentVariable("PAC_I8017HW_AI", "1.5");
         Run(Program, new[] { "4" }, form =>
@@ -62,6 +62,7 @@ public class AnalogInputTests
             Assert.Equal("", Read(form, -1, 0));
             Assert.Equal("1.5", Read(form, 0, 0));
             Assert.Equal("1.5", Read(form, -1, 1));
+            Assert.Equal("1.5", Read(form, 0, -1));
         });
     }
 

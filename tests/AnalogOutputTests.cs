@@ -82,6 +82,7 @@ public class AnalogOutputTests
     [InlineData(2, "-32768", true)]
     [InlineData(3, "0", true)]
     [InlineData(3, "-1", false)]
+    [InlineData(2, "32768", false)]
     public void OutOfRangeValue_SendsNothing(int type, string value, bool accepted)
     {
         Run(Program, new[] { "3" }, form =>
@@ -102,6 +103,16 @@ public class AnalogOutputTests
         {
             Assert.Equal("", Output(form, -1, "5"));
             Assert.Equal("", Text(form, "sBar"));
+        });
+    }
+
+    [Fact]
+    public void ValueNotANumber_ShowsStatusAndSendsNothing()
+    {
+        Run(Program, new[] { "3" }, form =>
+        {
+            Assert.Equal("", Output(form, 0, ""));
+            Assert.Equal("Output Data is not a number", Text(form, "sBar"));
         });
     }
 

@@ -68,6 +68,19 @@ public class CounterTests
         });
     }
 
+    [Fact]
+    public void SetChannelMode_WithNoModeChosen_SendsAndClearsNothing()
+    {
+        Run(Program, new[] { "2" }, form =>
+        {
+            InitAndCount(form);
+            Assert.Equal("", ModuleOutput(() => Click(form, "btnSetMode")));
+            Get<ComboBox>(form, "cboRange").SelectedIndex = 3;
+            Click(form, "btnRead");
+            Assert.Equal(Counts, Column(form, "txtCH0{0}"));
+        });
+    }
+
     [Theory]
     [InlineData(0, "0")]
     [InlineData(1, "0")]

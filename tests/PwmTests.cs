@@ -58,9 +58,12 @@ public class PwmTests
     {
         Run(Program, new[] { "2" }, form =>
         {
+            uint hz = 0;
+            ushort duty = 0;
+            pac8088W.GetRealPWMDuty_Deci(2, 1, ref hz, ref duty);
             Get<TextBox>(form, box).Text = text;
-            string printed = ModuleOutput(() => Assert.ThrowsAny<SystemException>(() => Click(form, "button2")));
-            Assert.Equal("", printed);
+            Assert.Equal("", ModuleOutput(() => Click(form, "button2")));
+            Assert.Equal(new[] { (hz / 10).ToString(), (duty / 10).ToString() }, new[] { Text(form, "txtHz1"), Text(form, "txtDuty1") });
         });
     }
 
@@ -81,6 +84,8 @@ public class PwmTests
         {
             Get<TextBox>(form, "txtCnt4").Text = "500";
             Assert.Equal("8088W slot 2 ch 4 SetBurstCount 500\n", ModuleOutput(() => Click(form, "button12")));
+            Get<TextBox>(form, "txtCnt4").Text = "many";
+            Assert.Equal("", ModuleOutput(() => Click(form, "button12")));
         });
     }
 

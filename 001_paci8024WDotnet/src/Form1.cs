@@ -77,67 +77,80 @@ namespace pac_i8024W_Dotnet
             Int16 vData16, cData16;
 
             // The output type and channel lists start with no selection, so these indexes are -1
-            // until the user picks one. With no type chosen, no case below matches and nothing is
-            // sent.
+            // until the user picks one. With no channel chosen nothing is sent; with no type
+            // chosen, no case below matches and nothing is sent either.
             slot = (Int16)cboSlotIndex.SelectedIndex;
             ch = (Int16)cboChIndex.SelectedIndex;
+            if (ch < 0)
+                return;
 
             index = (Int16)cboRange.SelectedIndex;
-            switch (index)
+            try
             {
-                case 0:                                     //+/- 10 V
-                    // Parsing uses the current culture and throws on empty or non-numeric text;
-                    // there is no catch here.
-                    vData = Convert.ToSingle(txtAO.Text);
-                    if (vData > 10 || vData < -10)
-                    {
-                        sBar.Text = "Output Data out of range";
-                    }
-                    else
-                    {
-                        pac8024W.VoltageOut(slot, ch, vData);
-                        sBar.Text = "";
-                    }
-                    break;
-                case 1:                                         //0~20 mA
-                    cData = Convert.ToSingle(txtAO.Text);
-                    if (cData > 20 || cData < 0)
-                    {
-                        sBar.Text = "Output Data out of range";
-                    }
-                    else
-                    {
-                        pac8024W.CurrentOut(slot, ch, cData);
-                        sBar.Text = "";
-                    }
-                    break;
-                case 2:
-                    // Convert.ToInt16 already throws outside -32768 to 32767, so only text inside
-                    // that range reaches the check below.
-                    vData16 = Convert.ToInt16(txtAO.Text);
-                    if (vData16 > 32767 || vData16 < -32768)
-                    {
-                        sBar.Text = "Output Data out of range";
-                    }
-                    else
-                    {
-                        pac8024W.VoltageOut_Hex(slot, ch, vData16);
-                        sBar.Text = "";
-                    }
-                    break;
-                case 3:
-                    cData16 = Convert.ToInt16(txtAO.Text);
-                    // Negative raw values are rejected, so the accepted range is 0 to 32767.
-                    if (cData16 > 32767 || cData16 < 0)
-                    {
-                        sBar.Text = "Output Data out of range";
-                    }
-                    else
-                    {
-                        pac8024W.CurrentOut_Hex(slot, ch, cData16);
-                        sBar.Text = "";
-                    }
-                    break;
+                switch (index)
+                {
+                    case 0:                                     //+/- 10 V
+                        // Parsing uses the current culture; empty or non-numeric text is caught
+                        // below and nothing is sent.
+                        vData = Convert.ToSingle(txtAO.Text);
+                        if (vData > 10 || vData < -10)
+                        {
+                            sBar.Text = "Output Data out of range";
+                        }
+                        else
+                        {
+                            pac8024W.VoltageOut(slot, ch, vData);
+                            sBar.Text = "";
+                        }
+                        break;
+                    case 1:                                         //0~20 mA
+                        cData = Convert.ToSingle(txtAO.Text);
+                        if (cData > 20 || cData < 0)
+                        {
+                            sBar.Text = "Output Data out of range";
+                        }
+                        else
+                        {
+                            pac8024W.CurrentOut(slot, ch, cData);
+                            sBar.Text = "";
+                        }
+                        break;
+                    case 2:
+                        // Convert.ToInt16 already throws outside -32768 to 32767, which is caught
+                        // below as out of range, so only text inside that range reaches this check.
+                        vData16 = Convert.ToInt16(txtAO.Text);
+                        if (vData16 > 32767 || vData16 < -32768)
+                        {
+                            sBar.Text = "Output Data out of range";
+                        }
+                        else
+                        {
+                            pac8024W.VoltageOut_Hex(slot, ch, vData16);
+                            sBar.Text = "";
+                        }
+                        break;
+                    case 3:
+                        cData16 = Convert.ToInt16(txtAO.Text);
+                        // Negative raw values are rejected, so the accepted range is 0 to 32767.
+                        if (cData16 > 32767 || cData16 < 0)
+                        {
+                            sBar.Text = "Output Data out of range";
+                        }
+                        else
+                        {
+                            pac8024W.CurrentOut_Hex(slot, ch, cData16);
+                            sBar.Text = "";
+                        }
+                        break;
+                }
+            }
+            catch (FormatException)
+            {
+                sBar.Text = "Output Data is not a number";
+            }
+            catch (OverflowException)
+            {
+                sBar.Text = "Output Data out of range";
             }
         }
 

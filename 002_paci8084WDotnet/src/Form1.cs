@@ -131,7 +131,10 @@ namespace pac_i8084W_Dotnet
         {
             short mode, ch;
 
+            // With no mode chosen the index is -1: no mode is sent and no counter is cleared.
             mode = (short)cboRange.SelectedIndex;
+            if (mode < 0)
+                return;
             for (ch = 0; ch < 8; ch++)
             {
                 pac8084WNet.pac8084W.SetChannelMode(slotIndex, ch, mode);

@@ -81,9 +81,9 @@ namespace pac_i8017HW_Utility
             slot = (Int16)cboSlotIndex.SelectedIndex;
             ch = (Int16)cboChIndex.SelectedIndex;
 
-            // With no range chosen the index is -1 and nothing is read.
+            // With no range or no channel chosen the index is -1 and nothing is read.
             gain = (Int16)cboRange.SelectedIndex;
-            if (gain >= 0)
+            if (gain >= 0 && ch >= 0)
             {
                 pac8017HW.ReadAI(slot, ch, gain, ref aiData);
                 txtAI.Text = aiData.ToString();

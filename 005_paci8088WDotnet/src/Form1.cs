@@ -130,11 +130,18 @@ namespace pac_i8088W_Dotnet
             // channel use this index.
             short ch = Int16.Parse(((Button)sender).Tag.ToString());
             //====== Set PWM Duty parameters ======
-            UInt32 setHz = Convert.ToUInt32(txtHz[ch].Text);
-            // Convert throws on non-numeric or out-of-range text, such as a negative value. A duty
-            // above 65535 also throws, so no call reaches the module.
-            UInt16 setDuty = Convert.ToUInt16(txtDuty[ch].Text);
-            pac8088WNet.pac8088W.SetPWMDuty(slotIndex, ch, setHz, setDuty);
+            try
+            {
+                UInt32 setHz = Convert.ToUInt32(txtHz[ch].Text);
+                // Convert throws on non-numeric or out-of-range text, such as a negative value. A
+                // duty above 65535 also throws, so no call reaches the module and the read-back
+                // below shows the channel's values again.
+                UInt16 setDuty = Convert.ToUInt16(txtDuty[ch].Text);
+                pac8088WNet.pac8088W.SetPWMDuty(slotIndex, ch, setHz, setDuty);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+            }
             
             //====== Get PWM Duty parameters ======
             pac8088WNet.pac8088W.GetRealPWMDuty_Deci(slotIndex, ch, ref Hz, ref Duty);
@@ -178,10 +185,16 @@ namespace pac_i8088W_Dotnet
             txtCnt[7] = this.txtCnt7;            
 
             short ch = Int16.Parse(((Button)sender).Tag.ToString());            
-            // Burst counts must fit a ushort, 0 to 65535. Larger text throws before the module is
-            // called.
-            ushort Duty = Convert.ToUInt16(txtCnt[ch].Text);
-            pac8088WNet.pac8088W.SetBurstCount(slotIndex, ch, Duty);
+            // Burst counts must fit a ushort, 0 to 65535. Larger or non-numeric text throws before
+            // the module is called, and nothing is sent.
+            try
+            {
+                ushort Duty = Convert.ToUInt16(txtCnt[ch].Text);
+                pac8088WNet.pac8088W.SetBurstCount(slotIndex, ch, Duty);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+            }
         }
 
         void timer1_Tick(object sender, EventArgs e)

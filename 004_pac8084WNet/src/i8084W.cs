@@ -49,11 +49,10 @@ namespace pac8084WNet
 
         private static string AscArr2Str(byte[] b)
         {
-            // The native call fills ASCII bytes; converting to UTF-16 doubles the length, so
-            // decoding only b.Length bytes yields the first half of the characters, e.g. 32 buffer
-            // bytes give 16 characters. Unused zero bytes come back as '\0' characters, not
+            // The native call fills ASCII bytes; converting to UTF-16 doubles the length, so the
+            // whole converted buffer is decoded, and the unused zero bytes after the text are
             // trimmed.
-            return System.Text.Encoding.Unicode.GetString(System.Text.Encoding.Convert(System.Text.Encoding.ASCII, System.Text.Encoding.Unicode, b), 0, b.Length);
+            return System.Text.Encoding.Unicode.GetString(System.Text.Encoding.Convert(System.Text.Encoding.ASCII, System.Text.Encoding.Unicode, b)).TrimEnd('\0');
         }
 
         public static String Arr2Str(byte[] buffer)
@@ -109,13 +108,9 @@ namespace pac8084WNet
             return (LANNOTRA.pac_i8084W_ReadCntABPhase(Slot, Channel, ref Cnt32U, ref Overflow));
         }
 
-        /// <summary>
-        /// The driver's Int16 result is discarded here, so a failed clear is not reported to the
-        /// caller.
-        /// </summary>
-        public static void ClrCnt(int Slot, int Channel)
+        public static Int16 ClrCnt(int Slot, int Channel)
         {
-            LANNOTRA.pac_i8084W_ClrCnt(Slot, Channel);
+            return (LANNOTRA.pac_i8084W_ClrCnt(Slot, Channel));
         }
 
         public static Int16 ReadXor(int Slot, int Channel, ref Int16 XorReg)

@@ -58,12 +58,9 @@ public class PwmTests
     {
         Run(Program, new[] { "2" }, form =>
         {
-            uint hz = 0;
-            ushort duty = 0;
-            pac8088W.GetRealPWMDuty_Deci(2, 1, ref hz, ref duty);
             Get<TextBox>(form, box).Text = text;
             Assert.Equal("", ModuleOutput(() => Click(form, "button2")));
-            Assert.Equal(new[] { (hz / 10).ToString(), (duty / 10).ToString() }, new[] { Text(form, "txtHz1"), Text(form, "txtDuty1") });
+            Assert.Equal(text, Text(form, box));
         });
     }
 

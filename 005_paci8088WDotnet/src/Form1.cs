@@ -134,13 +134,14 @@ namespace pac_i8088W_Dotnet
             {
                 UInt32 setHz = Convert.ToUInt32(txtHz[ch].Text);
                 // Convert throws on non-numeric or out-of-range text, such as a negative value. A
-                // duty above 65535 also throws, so no call reaches the module and the read-back
-                // below shows the channel's values again.
+                // duty above 65535 also throws, so no call reaches the module and the boxes keep
+                // what was typed.
                 UInt16 setDuty = Convert.ToUInt16(txtDuty[ch].Text);
                 pac8088WNet.pac8088W.SetPWMDuty(slotIndex, ch, setHz, setDuty);
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
+                return;
             }
             
             //====== Get PWM Duty parameters ======

@@ -11,45 +11,45 @@ namespace pac8024WNet
     {
         public static short LibVersion()
         {
-            return LANNOTRA.pac_i8024W_GetLibVersion();
+            return NativeMethods.pac_i8024W_GetLibVersion();
         }
 
         public static String LibDate()
         {
             byte[] buffer = new byte[32];
 
-            LANNOTRA.pac_i8024W_GetLibDate(buffer);
+            NativeMethods.pac_i8024W_GetLibDate(buffer);
             return System.Text.Encoding.ASCII.GetString(buffer).TrimEnd('\0');
         }
 
         public static Int16 Init(int slot)
         {
-            return LANNOTRA.pac_i8024W_InitDriver(slot);
+            return NativeMethods.pac_i8024W_InitDriver(slot);
         }
 
         public static Int16 VoltageOut(int Slot, int Channel, Single Volts)
         {
-            return LANNOTRA.pac_i8024W_VoltageOut(Slot, Channel, Volts);
+            return NativeMethods.pac_i8024W_VoltageOut(Slot, Channel, Volts);
         }
 
         public static Int16 CurrentOut(int Slot, int Channel, Single MilliAmps)
         {
-            return LANNOTRA.pac_i8024W_CurrentOut(Slot, Channel, MilliAmps);
+            return NativeMethods.pac_i8024W_CurrentOut(Slot, Channel, MilliAmps);
         }
 
         public static Int16 VoltageOut_Hex(int Slot, int Channel, Int16 Data)
         {
-            return LANNOTRA.pac_i8024W_VoltageOut_Hex(Slot, Channel, Data);
+            return NativeMethods.pac_i8024W_VoltageOut_Hex(Slot, Channel, Data);
         }
 
         public static Int16 CurrentOut_Hex(int Slot, int Channel, Int16 Data)
         {
-            return LANNOTRA.pac_i8024W_CurrentOut_Hex(Slot, Channel, Data);
+            return NativeMethods.pac_i8024W_CurrentOut_Hex(Slot, Channel, Data);
         }
 
         /* Imports from dll */
 
-        class LANNOTRA
+        class NativeMethods
         {
             [DllImport("pac_i8024W.dll")]
             public static extern Int16 pac_i8024W_GetLibVersion();

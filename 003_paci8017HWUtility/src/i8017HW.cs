@@ -11,20 +11,20 @@ namespace pac8017HWNet
     {
         public static short LibVersion()
         {
-            return LANNOTRA.pac_i8017HW_GetLibVersion();
+            return NativeMethods.pac_i8017HW_GetLibVersion();
         }
 
         public static String LibDate()
         {
             byte[] buffer = new byte[32];
 
-            LANNOTRA.pac_i8017HW_GetLibDate(buffer);
+            NativeMethods.pac_i8017HW_GetLibDate(buffer);
             return System.Text.Encoding.ASCII.GetString(buffer).TrimEnd('\0');
         }
 
         public static Int16 Init(int slot)
         {
-            return LANNOTRA.pac_i8017HW_InitDriver(slot);
+            return NativeMethods.pac_i8017HW_InitDriver(slot);
         }
 
         /// <summary>
@@ -33,12 +33,12 @@ namespace pac8017HWNet
         /// </summary>
         public static Int16 ReadAI(int Slot, int Channel, int Gain, ref Single Value)
         {
-            return LANNOTRA.pac_i8017HW_ReadAI(Slot, Channel, Gain, ref Value);
+            return NativeMethods.pac_i8017HW_ReadAI(Slot, Channel, Gain, ref Value);
         }
 
         /* Imports from dll */
 
-        class LANNOTRA
+        class NativeMethods
         {
             [DllImport("pac_i8017HW.dll")]
             public static extern Int16 pac_i8017HW_GetLibVersion();

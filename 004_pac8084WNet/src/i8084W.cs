@@ -12,12 +12,12 @@ namespace pac8084WNet
 	{
         public static short LibVersion()
         {
-            return LANNOTRA.pac_i8084W_GetLibVersion();
+            return NativeMethods.pac_i8084W_GetLibVersion();
         }
 
         public static short FirmwareVersion(int slot, ref short firmware)
         {
-            return LANNOTRA.pac_i8084W_GetFirmwareVersion(slot,ref firmware);
+            return NativeMethods.pac_i8084W_GetFirmwareVersion(slot,ref firmware);
         }
 
         public static String LibDate()
@@ -27,7 +27,7 @@ namespace pac8084WNet
             // driver writes.
             byte[] buffer = new byte[32];
 
-            LANNOTRA.pac_i8084W_GetLibDate(buffer);
+            NativeMethods.pac_i8084W_GetLibDate(buffer);
             return AscArr2Str(buffer);
             }
 
@@ -37,7 +37,7 @@ namespace pac8084WNet
         /// </summary>
         public static Int16 Init(int slot)
         {
-            return LANNOTRA.pac_i8084W_InitDriver(slot);
+            return NativeMethods.pac_i8084W_InitDriver(slot);
         }
 
         public static Int16 SetLED(int slot, UInt32 led)
@@ -66,32 +66,32 @@ namespace pac8084WNet
 
         public static Int16 SetChannelMode(int Slot, int Channel, Int16 Mode)
         {
-            return (LANNOTRA.pac_i8084W_SetChannelMode(Slot, Channel, Mode));
+            return (NativeMethods.pac_i8084W_SetChannelMode(Slot, Channel, Mode));
         }
 
         public static Int16 ReadChannelMode(int Slot, int Channel, ref Int16 Mode)
         {
-            return (LANNOTRA.pac_i8084W_ReadChannelMode(Slot, Channel, ref Mode));
+            return (NativeMethods.pac_i8084W_ReadChannelMode(Slot, Channel, ref Mode));
         }
 
         public static void RecoverDefaultSetting(int Slot)
         {
-                LANNOTRA.pac_i8084W_RecoverDefaultSetting(Slot);
+                NativeMethods.pac_i8084W_RecoverDefaultSetting(Slot);
         }
 
         public static Int16 ReadPulseDir(int Slot, int Channel, ref int Cnt32U, ref Int16 Overflow)
         {
-            return(LANNOTRA.pac_i8084W_ReadCntPulseDir(Slot, Channel, ref Cnt32U, ref Overflow));
+            return(NativeMethods.pac_i8084W_ReadCntPulseDir(Slot, Channel, ref Cnt32U, ref Overflow));
         }
 
         public static Int16 ReadUpDown(int Slot, int Channel, ref int Cnt32U, ref Int16 Overflow)
         {
-            return(LANNOTRA.pac_i8084W_ReadCntUpDown(Slot, Channel, ref Cnt32U, ref Overflow));
+            return(NativeMethods.pac_i8084W_ReadCntUpDown(Slot, Channel, ref Cnt32U, ref Overflow));
         }
 
         public static Int16 ReadFreq(int Slot, int Channel, ref UInt32 Freq)
         {
-            return (LANNOTRA.pac_i8084W_ReadFreq(Slot, Channel, ref Freq));
+            return (NativeMethods.pac_i8084W_ReadFreq(Slot, Channel, ref Freq));
         }
 
         /// <summary>
@@ -100,37 +100,37 @@ namespace pac8084WNet
         /// </summary>
         public static Int16 ReadUpCnt(int Slot, int Channel, ref UInt32 Cnt32U, ref UInt16 OverFlow)
         {
-            return (LANNOTRA.pac_i8084W_ReadCntUp(Slot, Channel, ref Cnt32U, ref OverFlow));
+            return (NativeMethods.pac_i8084W_ReadCntUp(Slot, Channel, ref Cnt32U, ref OverFlow));
         }
 
         public static Int16 ReadABPhase(int Slot, int Channel, ref int Cnt32U, ref Int16 Overflow)
         {
-            return (LANNOTRA.pac_i8084W_ReadCntABPhase(Slot, Channel, ref Cnt32U, ref Overflow));
+            return (NativeMethods.pac_i8084W_ReadCntABPhase(Slot, Channel, ref Cnt32U, ref Overflow));
         }
 
         public static Int16 ClrCnt(int Slot, int Channel)
         {
-            return (LANNOTRA.pac_i8084W_ClrCnt(Slot, Channel));
+            return (NativeMethods.pac_i8084W_ClrCnt(Slot, Channel));
         }
 
         public static Int16 ReadXor(int Slot, int Channel, ref Int16 XorReg)
         {
-            return (LANNOTRA.pac_i8084W_ReadXorRegister(Slot, Channel, ref XorReg));
+            return (NativeMethods.pac_i8084W_ReadXorRegister(Slot, Channel, ref XorReg));
         }
 
         public static Int16 SetXor(int Slot, int Channel, Int16 XorReg)
         {
-            return (LANNOTRA.pac_i8084W_SetXorRegister(Slot, Channel, XorReg));
+            return (NativeMethods.pac_i8084W_SetXorRegister(Slot, Channel, XorReg));
         }
 
         public static Int16 ReadLowPassFilter_Us(int Slot, int Channel, ref UInt16 Us)
         {
-            return (LANNOTRA.pac_i8084W_ReadLowPassFilter_Us(Slot, Channel, ref Us));
+            return (NativeMethods.pac_i8084W_ReadLowPassFilter_Us(Slot, Channel, ref Us));
         }
 
         public static Int16 SetLowPassFilter_Us(int Slot, int Channel, ushort Us)
         {
-            return (LANNOTRA.pac_i8084W_SetLowPassFilter_Us(Slot, Channel, Us));
+            return (NativeMethods.pac_i8084W_SetLowPassFilter_Us(Slot, Channel, Us));
         }
 
         /// <summary>
@@ -139,22 +139,22 @@ namespace pac8084WNet
         /// </summary>
         public static void ReadLowPassFilter_Status(int Slot, int Channel, ref Int16 Status)
         {
-            LANNOTRA.pac_i8084W_ReadLowPassFilter_Status(Slot, Channel, ref Status);
+            NativeMethods.pac_i8084W_ReadLowPassFilter_Status(Slot, Channel, ref Status);
         }
 
         public static void SetLowPassFilter_Status(int Slot, int Channel, Int16 Status)
         {
-            LANNOTRA.pac_i8084W_SetLowPassFilter_Status(Slot, Channel, Status);
+            NativeMethods.pac_i8084W_SetLowPassFilter_Status(Slot, Channel, Status);
         }
 
         public static void ReadFreqMode(int Slot, int Channel, ref Int16 Mode)
         {
-            LANNOTRA.pac_i8084W_ReadFreqMode(Slot, Channel, ref Mode);
+            NativeMethods.pac_i8084W_ReadFreqMode(Slot, Channel, ref Mode);
         }
 
         public static void SetFreqMode(int Slot, int Channel, Int16 Mode)
         {
-            LANNOTRA.pac_i8084W_SetFreqMode(Slot, Channel, Mode);
+            NativeMethods.pac_i8084W_SetFreqMode(Slot, Channel, Mode);
         }
 
         /// <summary>
@@ -163,27 +163,27 @@ namespace pac8084WNet
         /// </summary>
         public static UInt16 ReadFreqTimeoutValue(int Slot, int Channel)
         {
-            return (LANNOTRA.pac_i8084W_ReadFreqTimeoutValue(Slot, Channel));
+            return (NativeMethods.pac_i8084W_ReadFreqTimeoutValue(Slot, Channel));
         }
 
         public static void SetFreqTimeoutValue(int Slot, int Channel, UInt16 TimeOutValue)
         {
-            LANNOTRA.pac_i8084W_SetFreqTimeoutValue(Slot, Channel, TimeOutValue);
+            NativeMethods.pac_i8084W_SetFreqTimeoutValue(Slot, Channel, TimeOutValue);
         }
 
         public static Int16 ReadDI_Xor(int Slot, ref Int16 DI)
         {
-            return (LANNOTRA.pac_i8084W_ReadDI_Xor(Slot, ref DI));
+            return (NativeMethods.pac_i8084W_ReadDI_Xor(Slot, ref DI));
         }
 
         public static Int16 ReadDI_XorLPF(int Slot, ref Int16 DI)
         {
-            return (LANNOTRA.pac_i8084W_ReadDI_XorLPF(Slot, ref DI));
+            return (NativeMethods.pac_i8084W_ReadDI_XorLPF(Slot, ref DI));
         }
   
          /* Imports from dll */
 
- 		class LANNOTRA
+ 		class NativeMethods
  		{
  		          [DllImport("pac_i8084W.dll")]
             public static extern Int16 pac_i8084W_GetLibVersion();

@@ -11,20 +11,20 @@ namespace pac8088WNet
     {
         public static short LibVersion()
         {
-            return LANNOTRA.pac_i8088W_GetLibVersion();
+            return NativeMethods.pac_i8088W_GetLibVersion();
         }
 
         public static String LibDate()
         {
             byte[] buffer = new byte[32];
 
-            LANNOTRA.pac_i8088W_GetLibDate(buffer);
+            NativeMethods.pac_i8088W_GetLibDate(buffer);
             return System.Text.Encoding.ASCII.GetString(buffer).TrimEnd('\0');
         }
 
         public static Int16 Init(int slot)
         {
-            return LANNOTRA.pac_i8088W_InitDriver(slot);
+            return NativeMethods.pac_i8088W_InitDriver(slot);
         }
 
         /// <summary>
@@ -32,32 +32,32 @@ namespace pac8088WNet
         /// </summary>
         public static Int16 FirmwareVersion(int slot)
         {
-            return LANNOTRA.pac_i8088W_GetFirmwareVersion(slot);
+            return NativeMethods.pac_i8088W_GetFirmwareVersion(slot);
         }
 
         public static Int16 Sync_Start(int Slot)
         {
-            return LANNOTRA.pac_i8088W_Sync_Start(Slot);
+            return NativeMethods.pac_i8088W_Sync_Start(Slot);
         }
 
         public static Int16 Sync_Stop(int Slot)
         {
-            return LANNOTRA.pac_i8088W_Sync_Stop(Slot);
+            return NativeMethods.pac_i8088W_Sync_Stop(Slot);
         }
 
         public static Int16 SetHardwareTrigChannel(int Slot, int Channel, int State)
         {
-            return LANNOTRA.pac_i8088W_SetHardwareTrigChannel(Slot, Channel, State);
+            return NativeMethods.pac_i8088W_SetHardwareTrigChannel(Slot, Channel, State);
         }
 
         public static Int16 GetHardwareTrigChannel(int Slot, int Channel, ref int State)
         {
-            return LANNOTRA.pac_i8088W_GetHardwareTrigChannel(Slot, Channel, ref State);
+            return NativeMethods.pac_i8088W_GetHardwareTrigChannel(Slot, Channel, ref State);
         }
 
         public static Int16 SetPWMDuty(int Slot, int Channel, UInt32 Hz, UInt16 Duty)
         {
-            return LANNOTRA.pac_i8088W_SetPWMDuty(Slot, Channel, Hz, Duty);
+            return NativeMethods.pac_i8088W_SetPWMDuty(Slot, Channel, Hz, Duty);
         }
 
         /// <summary>
@@ -65,17 +65,17 @@ namespace pac8088WNet
         /// </summary>
         public static Int16 GetRealPWMDuty_Deci(int Slot, int Channel, ref UInt32 Hz, ref UInt16 Duty)
         {
-            return LANNOTRA.pac_i8088W_GetRealPWMDuty_Deci(Slot, Channel, ref Hz, ref Duty);
+            return NativeMethods.pac_i8088W_GetRealPWMDuty_Deci(Slot, Channel, ref Hz, ref Duty);
         }
 
         public static Int16 SetPWMCountMode(int Slot, int Channel, byte Mode)
         {
-            return LANNOTRA.pac_i8088W_SetPWMCountMode(Slot, Channel, Mode);
+            return NativeMethods.pac_i8088W_SetPWMCountMode(Slot, Channel, Mode);
         }
 
         public static Int16 SetBurstCount(int Slot, int Channel, UInt16 Count)
         {
-            return LANNOTRA.pac_i8088W_SetBurstCount(Slot, Channel, Count);
+            return NativeMethods.pac_i8088W_SetBurstCount(Slot, Channel, Count);
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace pac8088WNet
         /// </summary>
         public static Int16 GetDI(int Slot, ref UInt16 DI, ref short[] DIs)
         {
-            return LANNOTRA.pac_i8088W_GetDI(Slot, ref DI, DIs);
+            return NativeMethods.pac_i8088W_GetDI(Slot, ref DI, DIs);
         }
 
         /// <summary>
@@ -91,22 +91,22 @@ namespace pac8088WNet
         /// </summary>
         public static Int16 GetPWMActiveState(int Slot, ref int State, int[] States)
         {
-            return LANNOTRA.pac_i8088W_GetPWMActiveState(Slot, ref State, States);
+            return NativeMethods.pac_i8088W_GetPWMActiveState(Slot, ref State, States);
         }
 
         public static Int16 PWM_Start(int Slot, int Channel)
         {
-            return LANNOTRA.pac_i8088W_PWM_Start(Slot, Channel);
+            return NativeMethods.pac_i8088W_PWM_Start(Slot, Channel);
         }
 
         public static Int16 PWM_Stop(int Slot, int Channel)
         {
-            return LANNOTRA.pac_i8088W_PWM_Stop(Slot, Channel);
+            return NativeMethods.pac_i8088W_PWM_Stop(Slot, Channel);
         }
 
         /* Imports from dll */
 
-        class LANNOTRA
+        class NativeMethods
         {
             [DllImport("pac_i8088W.dll")]
             public static extern Int16 pac_i8088W_GetLibVersion();

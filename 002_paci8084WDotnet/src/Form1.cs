@@ -80,29 +80,29 @@ namespace pac_i8084W_Dotnet
                 switch (mode)
 			    {
                     case 0:   // pac8084W.MODE_PULSE_DIR
-                        pac8084WNet.pac8084W.ReadPulseDir(slotIndex, (short)chidx, ref chpulse, ref chupdn);
+                        pac8084WNet.pac8084W.ReadPulseDir(slotIndex, chidx, ref chpulse, ref chupdn);
                         txtChPh[chidx].Text = chpulse.ToString();
                         txtOv[chidx].Text = chupdn.ToString();
                         break;
                     case 1:  // pac8084W.MODE_UP_DOWN
-                        pac8084WNet.pac8084W.ReadUpDown(slotIndex, (short)chidx, ref chpulse, ref chupdn);
+                        pac8084WNet.pac8084W.ReadUpDown(slotIndex, chidx, ref chpulse, ref chupdn);
                         txtChPh[chidx].Text = chpulse.ToString();
                         txtOv[chidx].Text = chupdn.ToString();
                         break;
                     case 2:   // pac8084W.MODE_FREQ
-                        pac8084WNet.pac8084W.ReadFreq(slotIndex, (short)chidx, ref chfreq);
+                        pac8084WNet.pac8084W.ReadFreq(slotIndex, chidx, ref chfreq);
                         txtChPh[chidx].Text = chfreq.ToString();
                         // Frequency mode has no second value, so the overflow column shows a
                         // placeholder.
                         txtOv[chidx].Text = "-none-";
                         break;
                     case 3:   // pac8084W.MODE_UP_CNT
-                        pac8084WNet.pac8084W.ReadUpCnt(slotIndex, (short)chidx, ref chfreq, ref chup);
+                        pac8084WNet.pac8084W.ReadUpCnt(slotIndex, chidx, ref chfreq, ref chup);
                         txtChPh[chidx].Text = chfreq.ToString();
                         txtOv[chidx].Text = chup.ToString();
                         break;
                     case 4:           // MODE_AB_PHASE:
-                        pac8084WNet.pac8084W.ReadABPhase(slotIndex, (short)chidx, ref chpulse, ref chupdn);
+                        pac8084WNet.pac8084W.ReadABPhase(slotIndex, chidx, ref chpulse, ref chupdn);
                         txtChPh[chidx].Text = chpulse.ToString();
                         txtOv[chidx].Text = chupdn.ToString();
                         break;

@@ -190,8 +190,8 @@ namespace pac_i8088W_Dotnet
             // the module is called, and nothing is sent.
             try
             {
-                ushort Duty = Convert.ToUInt16(txtCnt[ch].Text);
-                pac8088WNet.pac8088W.SetBurstCount(slotIndex, ch, Duty);
+                ushort Count = Convert.ToUInt16(txtCnt[ch].Text);
+                pac8088WNet.pac8088W.SetBurstCount(slotIndex, ch, Count);
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
@@ -213,13 +213,13 @@ namespace pac_i8088W_Dotnet
             lbPwmName[7] = this.pwm7;            
             Label[] lbDIName = { this.lbDI0, this.lbDI1, this.lbDI2, this.lbDI3, this.lbDI4, this.lbDI5, this.lbDI6, this.lbDI7 };
 
-            ushort txtDI = 0;
+            ushort di = 0;
             short[] ARdi = new short[8];            
             // Polling happens only while Init has succeeded for the selected slot.
             if (slotIndex != -1)
             {
                 //=== Get DI status ==
-                pac8088WNet.pac8088W.GetDI(slotIndex, ref txtDI, ref ARdi);
+                pac8088WNet.pac8088W.GetDI(slotIndex, ref di, ref ARdi);
                 //=== Get PWM active status ===
                 pac8088WNet.pac8088W.GetPWMActiveState(slotIndex, ref state, pwmActState);
 

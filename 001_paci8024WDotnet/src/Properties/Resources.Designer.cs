@@ -12,9 +12,9 @@ namespace pac_i8024W_Dotnet.Properties {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     internal class Resources {
         
-        private static global::System.Resources.ResourceManager _resMgr;
+        private static global::System.Resources.ResourceManager resourceMan;
         
-        private static global::System.Globalization.CultureInfo _resCulture;
+        private static global::System.Globalization.CultureInfo resourceCulture;
         
         internal Resources() {
         }
@@ -25,11 +25,11 @@ namespace pac_i8024W_Dotnet.Properties {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                if (object.ReferenceEquals(_resMgr, null)) {
+                if (object.ReferenceEquals(resourceMan, null)) {
                     global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("pac_i8024W_Dotnet.Properties.Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
+                    resourceMan = temp;
                 }
-                return _resMgr;
+                return resourceMan;
             }
         }
         
@@ -40,10 +40,10 @@ namespace pac_i8024W_Dotnet.Properties {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Globalization.CultureInfo Culture {
             get {
-                return _resCulture;
+                return resourceCulture;
             }
             set {
-                _resCulture = value;
+                resourceCulture = value;
             }
         }
     }

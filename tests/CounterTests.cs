@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using pac8084WNet;
 using Xunit;
@@ -11,11 +10,6 @@ public class CounterTests
     static readonly Type Program = typeof(pac_i8084W_Dotnet.Form1);
     const string Pulses = "5,10,15,20,25,30,35,40";
     static readonly string[] Counts = { "5", "10", "15", "20", "25", "30", "35", "40" };
-
-    static string[] Column(Form form, string prefix)
-    {
-        return Enumerable.Range(0, 8).Select(ch => Text(form, string.Format(prefix, ch))).ToArray();
-    }
 
     /// <summary>Init Module on the start slot, Clear Counter with no pulses, then the pulses arrive.</summary>
     static void InitAndCount(Form form)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
@@ -69,6 +70,12 @@ static class FormDriver
     public static string Text(Form form, string control)
     {
         return Get<Control>(form, control).Text;
+    }
+
+    /// <summary>The texts of the 8 channels' controls, each named by format with its channel number.</summary>
+    public static string[] Column(Form form, string format)
+    {
+        return Enumerable.Range(0, 8).Select(ch => Text(form, string.Format(format, ch))).ToArray();
     }
 
     /// <summary>Lets the window's messages and timers run until the condition holds or a second has gone.</summary>

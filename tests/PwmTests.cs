@@ -10,14 +10,9 @@ public class PwmTests
 {
     static readonly Type Program = typeof(pac_i8088W_Dotnet.Form1);
 
-    static string[] Status(Form form, string prefix)
+    static bool AllAre(Form form, string format, string state)
     {
-        return Enumerable.Range(0, 8).Select(ch => Text(form, prefix + ch)).ToArray();
-    }
-
-    static bool AllAre(Form form, string prefix, string state)
-    {
-        return Status(form, prefix).All(shown => shown == state);
+        return Column(form, format).All(shown => shown == state);
     }
 
     [Fact]
@@ -105,9 +100,9 @@ public class PwmTests
         Run(Program, new[] { "2" }, form =>
         {
             Click(form, "btnSyncStart");
-            Assert.True(WaitFor(() => AllAre(form, "pwm", "ON")));
+            Assert.True(WaitFor(() => AllAre(form, "pwm{0}", "ON")));
             Click(form, "btnSyncStop");
-            Assert.True(WaitFor(() => AllAre(form, "pwm", "OFF")));
+            Assert.True(WaitFor(() => AllAre(form, "pwm{0}", "OFF")));
         });
     }
 
@@ -133,7 +128,7 @@ public class PwmTests
         Run(Program, new[] { "2" }, form =>
         {
             string[] expected = { "ON", "OFF", "ON", "OFF", "OFF", "OFF", "OFF", "OFF" };
-            Assert.True(WaitFor(() => Status(form, "lbDI").SequenceEqual(expected)));
+            Assert.True(WaitFor(() => Column(form, "lbDI{0}").SequenceEqual(expected)));
         });
         Environment.SetEnvironmentVariable("PAC_I8088W_DI", null);
     }

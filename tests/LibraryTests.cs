@@ -25,7 +25,7 @@ public class LibraryTests
         Assert.Equal(0x0100, pac8084W.LibVersion());
         Assert.Equal(0, pac8084W.FirmwareVersion(Slot, ref firmware));
         Assert.Equal(0x0102, firmware);
-        Assert.Matches(@"^\w{3} [ \d]\d \d{4}\0*$", pac8084W.LibDate());
+        Assert.Matches(@"^\w{3} [ \d]\d \d{4}$", pac8084W.LibDate());
     }
 
     [Fact]
